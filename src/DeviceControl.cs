@@ -1309,7 +1309,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 						m_Tbl[624] = "FB2.YL";
 						m_Tbl[880] = "FB3.YL";
 						m_Tbl[1136] = "FB4.YL";
-						m_Tbl[1287] = "FB5.YL";
+						m_Tbl[1392] = "FB5.YL";
 						m_Tbl[369] = "FN1.YL";
 						m_Tbl[625] = "FN2.YL";
 						m_Tbl[881] = "FN3.YL";

@@ -195,6 +195,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void Fb5YlLoadsUnderItsOwnName()
+		{
+			DeviceControl	ctrl	= Open( "guiworddevice", "FB5.YL3" );
+			Assert.Equal( "FB5.YL", ctrl.strDeviceType );
+			Assert.Equal( "FB / 5 / YL / 3", Shown( ctrl ) );
+		}
+
+		[Fact]
 		public void UnknownGroupLeavesTheTableEmptyAndTheExchangeFails()
 		{
 			DeviceControl	ctrl	= Open( "guinothing", "X1" );
