@@ -2,7 +2,6 @@
 // The host editor can't be had here. This keeps the edited object's properties and converts
 // between address text and the 8-byte device item: byte 0 the bit number, bytes 2-3 the device
 // code (for FB and FN the unit number is the high byte), bytes 4-7 the zero-based word address.
-using System;
 using System.Collections;
 using System.Globalization;
 
