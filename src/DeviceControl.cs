@@ -1421,7 +1421,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 				{
 					txtAddress.SelectAll();
 					txtAddress.Focus();
-					MessageBeep( (uint)0 );
+					MessageBeep( 0 );
 				}
 			}
 			return (rt);
@@ -1474,12 +1474,12 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 					// little-endian in bytes 4 to 7. The low five bits of byte 0 are the bit
 					// number, 0 to 31. For FB and FN the high byte of the code is the unit number,
 					// so bytes 131 and 2 give 2*256+131 = 643, which m_Tbl maps to "FB2.X".
-					uscode	= (ushort)btCode[2];
-					uscode	|= (ushort)((ushort)btCode[3]<<8);
-					adr		= (ulong)btCode[4];
-					adr		|= (ulong)((ulong)btCode[5]<<8);
-					adr		|= (ulong)((ulong)btCode[6]<<16);
-					adr		|= (ulong)((ulong)btCode[7]<<24);
+					uscode	= btCode[2];
+					uscode	|= (ushort)(btCode[3]<<8);
+					adr		= btCode[4];
+					adr		|= (ulong)btCode[5]<<8;
+					adr		|= (ulong)btCode[6]<<16;
+					adr		|= (ulong)btCode[7]<<24;
 					bit		= (byte)(btCode[0]&0x1F);
 					// These low bytes are the FB and FN codes, and they are split back into the
 					// type, unit and sub-type combos. The switch tests byte 2 alone, so the unit
@@ -1776,7 +1776,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 		{
 			int		intSelectionStart	= txtAddress.SelectionStart;				// テキストボックスの選択した文字列の始まりを表現するintの参照を取得
 			int		intSelectionLength	= txtAddress.SelectionLength;				// テキストボックスの選択した文字列の長さを表現するintの参照を取得
-			string	strTemp				= txtAddress.Text.ToString();				// テキストプロパティ値の文字列表示を取得
+			string	strTemp				= txtAddress.Text;							// テキストプロパティ値の文字列表示を取得
 
 			// With the caret at the start and nothing selected, there is nothing before the caret
 			// to delete.
@@ -1815,7 +1815,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 		{
 			int		intSelectionStart	= txtAddress.SelectionStart;						// テキストボックスの選択した文字列の始まりを表現するintの参照を取得
 			int		intSelectionLength	= txtAddress.SelectionLength;						// テキストボックスの選択した文字列の長さを表現するintの参照を取得
-			string	strTemp				= txtAddress.Text.ToString();						// テキストプロパティ値の文字列表示を取得
+			string	strTemp				= txtAddress.Text;									// テキストプロパティ値の文字列表示を取得
 
 			// Selected text is replaced by the key, as in a normal text box. MaxLength limits only
 			// keyboard typing, not assigning Text, so the length check below is what bounds keypad
@@ -1830,7 +1830,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 			// unchanged.
 			if( strTemp.Length > txtAddress.MaxLength )
 			{
-				MessageBeep( (uint)0 );
+				MessageBeep( 0 );
 				return;
 			}
 
@@ -1877,7 +1877,7 @@ namespace ComSystem.Drivers.JALRIVO_HI5S
 		private string GetCmbNode( ushort uscode )
 		{
 			// The unit number is the high byte, so 643 gives 2.
-			return( ((ushort)((uscode>>8)&0x00ff)).ToString() );
+			return( ((uscode>>8)&0x00ff).ToString() );
 		}
 		// Degive2の文字列を返す。
 		private string GetCmbDevType2( ushort uscode, bool BitFlag )

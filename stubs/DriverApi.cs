@@ -131,7 +131,7 @@ namespace ComSystem.BaseClasses.EditDriver
 		public uint DeviceItemToString( ushort usModel, byte[] btCode, ref string str, bool BitFlag )
 		{
 			int			code	= btCode[2] | ( btCode[3]<<8 );
-			ulong		adr		= (ulong)btCode[4] | ( (ulong)btCode[5]<<8 ) | ( (ulong)btCode[6]<<16 ) | ( (ulong)btCode[7]<<24 );
+			ulong		adr		= btCode[4] | ( (ulong)btCode[5]<<8 ) | ( (ulong)btCode[6]<<16 ) | ( (ulong)btCode[7]<<24 );
 			uint		bit		= (uint)( btCode[0]&0x1F );
 			uint		unit	= (uint)( code>>8 );
 			foreach( DictionaryEntry de in GetNameTable( usModel, BitFlag ) )
